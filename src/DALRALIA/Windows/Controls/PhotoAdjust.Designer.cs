@@ -295,6 +295,7 @@ namespace DALRALIA.Windows.Controls
             // tagAdjusts
             // 
             this.tagAdjusts.Controls.Add(this.panelAdjust);
+            this.tagAdjusts.Controls.Add(this.panelCorp);
             this.tagAdjusts.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.tagAdjusts.Location = new System.Drawing.Point(7, 156);
             this.tagAdjusts.Name = "tagAdjusts";

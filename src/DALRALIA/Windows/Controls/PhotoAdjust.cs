@@ -51,6 +51,19 @@ namespace DALRALIA.Windows.Controls
             sliderBright.Tag = numBright;
             sliderGamma.Tag = numGamma;
             sliderSat.Tag = numSat;
+
+            // Mono's spinner arrows raise no MouseUp on their NumericUpDown, only a MouseClick
+            // of their own, so that click is passed on as the spinner's release.
+            foreach (NumericUpDown spinner in new NumericUpDown[] { numContrast, numBright, numGamma, numSat })
+            {
+                foreach (Control part in spinner.Controls)
+                {
+                    if (!(part is TextBox))
+                    {
+                        part.MouseClick += delegate(object sender, MouseEventArgs e) { this.spinner_MouseUp(spinner, e); };
+                    }
+                }
+            }
         }
 
         private void panelAdjust_Paint(object sender, PaintEventArgs e)
@@ -247,7 +260,8 @@ namespace DALRALIA.Windows.Controls
 
         private void btnCrop_Click(object sender, EventArgs e)
         { 
-           
+            pbPreview.Crop();
+            UpdateImageChanges();
         }
     }
 }
