@@ -115,10 +115,11 @@ namespace PhotoLib
             // Rows and columns are red, green, blue and a constant 1, whose row adds the offsets.
             // The colours are worked out here and clamped, since libgdiplus wraps a ColorMatrix
             // result below 0 round to bright.
+            double exponent = Math.Pow(2, -this.Gamma / 100.0);
             byte[] gamma = new byte[256];
             for (int i = 0; i < 256; i++)
             {
-                gamma[i] = (byte)Math.Round(255 * Math.Pow(i / 255.0, Math.Pow(2, -this.Gamma / 100.0)));
+                gamma[i] = (byte)Math.Round(255 * Math.Pow(i / 255.0, exponent));
             }
             Bitmap rendered = new Bitmap(this.source);
             BitmapData data = rendered.LockBits(new Rectangle(0, 0, rendered.Width, rendered.Height), ImageLockMode.ReadWrite, PixelFormat.Format32bppArgb);
