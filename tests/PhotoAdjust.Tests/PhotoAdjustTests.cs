@@ -162,7 +162,12 @@ namespace PhotoAdjust.Tests
             {
                 PhotoViewer viewer = Find<PhotoViewer>(dialog, "pbPreview");
                 Button crop = Find<Button>(dialog, "btnCrop");
-                Find<TabControl>(dialog, "tagAdjusts").SelectedIndex = 1;
+                TabControl tabs = Find<TabControl>(dialog, "tagAdjusts");
+                Assert.True(tabs.Focus());
+                tabs.SelectedIndex = 1;
+                // Choosing the Crop page enters crop mode and leaves the focus on the tabs.
+                Assert.True(viewer.CropMode);
+                Assert.True(tabs.Focused);
                 float scale = Math.Min(viewer.ClientSize.Width / 50f, viewer.ClientSize.Height / 25f);
                 int x = viewer.ClientSize.Width / 2;
                 int y = viewer.ClientSize.Height / 2;

@@ -237,7 +237,7 @@ namespace DALRALIA.Windows.Controls
 
         private void tagAdjusts_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (((TabControl)sender).TabPages[1].Focus()) ControlState(State.Crop);
+            if (((TabControl)sender).SelectedIndex == 1) ControlState(State.Crop);
             else ControlState(State.Edit);
         }
 
