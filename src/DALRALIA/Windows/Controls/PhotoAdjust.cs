@@ -8,7 +8,7 @@ namespace DALRALIA.Windows.Controls
 {
     public partial class PhotoAdjust : UserControl
     {
-        private bool trackChaned = false;
+        private bool trackChanged = false;
         private string filePath=string.Empty;
 
         //Add Event
@@ -93,7 +93,7 @@ namespace DALRALIA.Windows.Controls
         /// </summary>
         private void slider_Scroll(object sender, EventArgs e)
         {
-            this.trackChaned = true;
+            this.trackChanged = true;
             this.SetSpinnerValue((TrackBar)sender);
         }
 
@@ -105,7 +105,7 @@ namespace DALRALIA.Windows.Controls
 
         private void slider_KeyUp(object sender, KeyEventArgs e)
         {
-            if (!this.trackChaned) return;
+            if (!this.trackChanged) return;
             this.SetSpinnerValue((TrackBar)sender);
             this.UpdateImageChanges();
         }
@@ -132,11 +132,11 @@ namespace DALRALIA.Windows.Controls
 
         private void SetSpinnerValue(TrackBar slider)
         {
-            NumericUpDown curentNumControl = (NumericUpDown)slider.Tag;
+            NumericUpDown currentNumControl = (NumericUpDown)slider.Tag;
             // Setting Value raises spinner_ValueChanged, which writes the same number back to the
             // slider. Setting a slider's Value in code does not raise Scroll, so the two never
             // loop.
-            curentNumControl.Value = slider.Value; 
+            currentNumControl.Value = slider.Value; 
         }
 
         /// <summary>
