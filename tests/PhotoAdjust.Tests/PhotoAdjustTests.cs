@@ -162,7 +162,7 @@ namespace PhotoAdjust.Tests
             {
                 PhotoViewer viewer = Find<PhotoViewer>(dialog, "pbPreview");
                 Button crop = Find<Button>(dialog, "btnCrop");
-                TabControl tabs = Find<TabControl>(dialog, "tagAdjusts");
+                TabControl tabs = Find<TabControl>(dialog, "tabAdjusts");
                 Assert.True(tabs.Focus());
                 tabs.SelectedIndex = 1;
                 // Choosing the Crop page enters crop mode and leaves the focus on the tabs.
@@ -208,7 +208,7 @@ namespace PhotoAdjust.Tests
                 NumericUpDown spinner = Find<NumericUpDown>(dialog, "numContrast");
                 spinner.Value = 40;
                 Raise(spinner, "OnMouseUp", Mouse(0, 0));
-                Find<TabControl>(dialog, "tagAdjusts").SelectedIndex = 1;
+                Find<TabControl>(dialog, "tabAdjusts").SelectedIndex = 1;
                 viewer.CropMode = true;
                 Raise(viewer, "OnMouseDown", Mouse(0, 0));
                 Raise(viewer, "OnMouseMove", Mouse(viewer.ClientSize.Width / 2, viewer.ClientSize.Height / 2));

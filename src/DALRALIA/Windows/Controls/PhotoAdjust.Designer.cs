@@ -33,7 +33,7 @@ namespace DALRALIA.Windows.Controls
             this.labelBright = new System.Windows.Forms.Label();
             this.labelContrast = new System.Windows.Forms.Label();
             this.labelGamma = new System.Windows.Forms.Label();
-            this.tagAdjusts = new System.Windows.Forms.TabControl();
+            this.tabAdjusts = new System.Windows.Forms.TabControl();
             this.btnSave = new System.Windows.Forms.Button();
             this.btnReset = new System.Windows.Forms.Button();
             this.btnEdit = new System.Windows.Forms.Button();
@@ -47,7 +47,7 @@ namespace DALRALIA.Windows.Controls
             this.buttonCrop = new System.Windows.Forms.Button();
             this.chkProportion = new System.Windows.Forms.CheckBox();
             this.btnCrop = new System.Windows.Forms.Button();
-            this.panelCorp = new System.Windows.Forms.TabPage();
+            this.panelCrop = new System.Windows.Forms.TabPage();
             this.pbPreview = new PhotoLib.PhotoViewer();
             this.panelAdjust.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numContrast)).BeginInit();
@@ -58,10 +58,10 @@ namespace DALRALIA.Windows.Controls
             ((System.ComponentModel.ISupportInitialize)(this.numBright)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numGamma)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numSat)).BeginInit();
-            this.tagAdjusts.SuspendLayout();
+            this.tabAdjusts.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictCropDim)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictCropCoord)).BeginInit();
-            this.panelCorp.SuspendLayout();
+            this.panelCrop.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pbPreview)).BeginInit();
             this.SuspendLayout();
             // 
@@ -292,17 +292,17 @@ namespace DALRALIA.Windows.Controls
             this.labelGamma.Text = "&Midtones";
             this.labelGamma.Visible = false;
             // 
-            // tagAdjusts
+            // tabAdjusts
             // 
-            this.tagAdjusts.Controls.Add(this.panelAdjust);
-            this.tagAdjusts.Controls.Add(this.panelCorp);
-            this.tagAdjusts.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.tagAdjusts.Location = new System.Drawing.Point(7, 156);
-            this.tagAdjusts.Name = "tagAdjusts";
-            this.tagAdjusts.SelectedIndex = 0;
-            this.tagAdjusts.Size = new System.Drawing.Size(211, 201);
-            this.tagAdjusts.TabIndex = 45;
-            this.tagAdjusts.SelectedIndexChanged += new System.EventHandler(this.tagAdjusts_SelectedIndexChanged);
+            this.tabAdjusts.Controls.Add(this.panelAdjust);
+            this.tabAdjusts.Controls.Add(this.panelCrop);
+            this.tabAdjusts.Font = new System.Drawing.Font("Microsoft Sans Serif", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.tabAdjusts.Location = new System.Drawing.Point(7, 156);
+            this.tabAdjusts.Name = "tabAdjusts";
+            this.tabAdjusts.SelectedIndex = 0;
+            this.tabAdjusts.Size = new System.Drawing.Size(211, 201);
+            this.tabAdjusts.TabIndex = 45;
+            this.tabAdjusts.SelectedIndexChanged += new System.EventHandler(this.tabAdjusts_SelectedIndexChanged);
             // 
             // btnSave
             // 
@@ -428,25 +428,25 @@ namespace DALRALIA.Windows.Controls
             this.btnCrop.Text = "Crop";
             this.btnCrop.Click += new System.EventHandler(this.btnCrop_Click);
             // 
-            // panelCorp
+            // panelCrop
             // 
-            this.panelCorp.Controls.Add(this.btnCrop);
-            this.panelCorp.Controls.Add(this.chkProportion);
-            this.panelCorp.Controls.Add(this.buttonCrop);
-            this.panelCorp.Controls.Add(this.pictCropCoord);
-            this.panelCorp.Controls.Add(this.labelPicture);
-            this.panelCorp.Controls.Add(this.panelPictureSep);
-            this.panelCorp.Controls.Add(this.pictCropDim);
-            this.panelCorp.Controls.Add(this.buttonClearCrop);
-            this.panelCorp.Controls.Add(this.panelCropSep);
-            this.panelCorp.Controls.Add(this.labelCrop);
-            this.panelCorp.Location = new System.Drawing.Point(4, 21);
-            this.panelCorp.Name = "panelCorp";
-            this.panelCorp.Padding = new System.Windows.Forms.Padding(3);
-            this.panelCorp.Size = new System.Drawing.Size(203, 176);
-            this.panelCorp.TabIndex = 1;
-            this.panelCorp.Text = "Crop";
-            this.panelCorp.UseVisualStyleBackColor = true;
+            this.panelCrop.Controls.Add(this.btnCrop);
+            this.panelCrop.Controls.Add(this.chkProportion);
+            this.panelCrop.Controls.Add(this.buttonCrop);
+            this.panelCrop.Controls.Add(this.pictCropCoord);
+            this.panelCrop.Controls.Add(this.labelPicture);
+            this.panelCrop.Controls.Add(this.panelPictureSep);
+            this.panelCrop.Controls.Add(this.pictCropDim);
+            this.panelCrop.Controls.Add(this.buttonClearCrop);
+            this.panelCrop.Controls.Add(this.panelCropSep);
+            this.panelCrop.Controls.Add(this.labelCrop);
+            this.panelCrop.Location = new System.Drawing.Point(4, 21);
+            this.panelCrop.Name = "panelCrop";
+            this.panelCrop.Padding = new System.Windows.Forms.Padding(3);
+            this.panelCrop.Size = new System.Drawing.Size(203, 176);
+            this.panelCrop.TabIndex = 1;
+            this.panelCrop.Text = "Crop";
+            this.panelCrop.UseVisualStyleBackColor = true;
             // 
             // pbPreview
             // 
@@ -477,7 +477,7 @@ namespace DALRALIA.Windows.Controls
             this.Controls.Add(this.btnReset);
             this.Controls.Add(this.btnSave);
             this.Controls.Add(this.pbPreview);
-            this.Controls.Add(this.tagAdjusts);
+            this.Controls.Add(this.tabAdjusts);
             this.Controls.Add(this.labelGamma);
             this.Controls.Add(this.labelContrast);
             this.Controls.Add(this.labelSat);
@@ -493,11 +493,11 @@ namespace DALRALIA.Windows.Controls
             ((System.ComponentModel.ISupportInitialize)(this.numBright)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numGamma)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numSat)).EndInit();
-            this.tagAdjusts.ResumeLayout(false);
+            this.tabAdjusts.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.pictCropDim)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictCropCoord)).EndInit();
-            this.panelCorp.ResumeLayout(false);
-            this.panelCorp.PerformLayout();
+            this.panelCrop.ResumeLayout(false);
+            this.panelCrop.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pbPreview)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -519,12 +519,12 @@ namespace DALRALIA.Windows.Controls
         private System.Windows.Forms.NumericUpDown numBright;
         private System.Windows.Forms.NumericUpDown numGamma;
         private System.Windows.Forms.NumericUpDown numSat;
-        private System.Windows.Forms.TabControl tagAdjusts;
+        private System.Windows.Forms.TabControl tabAdjusts;
         private PhotoLib.PhotoViewer pbPreview;
         private System.Windows.Forms.Button btnSave;
         private System.Windows.Forms.Button btnReset;
         private System.Windows.Forms.Button btnEdit;
-        private System.Windows.Forms.TabPage panelCorp;
+        private System.Windows.Forms.TabPage panelCrop;
         private System.Windows.Forms.Button btnCrop;
         private System.Windows.Forms.CheckBox chkProportion;
         private System.Windows.Forms.Button buttonCrop;

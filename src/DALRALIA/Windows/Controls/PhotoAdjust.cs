@@ -195,8 +195,8 @@ namespace DALRALIA.Windows.Controls
                 case State.View:
                     break;
                 case State.Edit:
-                    //Activate the tagpage Adjustment
-                    tagAdjusts.Enabled = true;
+                    //Activate the tabpage Adjustment
+                    tabAdjusts.Enabled = true;
                     pbPreview.EditMode = true;
                     break;
                 case State.Reset:
@@ -219,7 +219,7 @@ namespace DALRALIA.Windows.Controls
                     // The picture is saved and editing switched off before OnSaved fires, so
                     // handlers see the control already out of edit mode.
                     pbPreview.Save();
-                    tagAdjusts.Enabled = false;
+                    tabAdjusts.Enabled = false;
                     pbPreview.EditMode = false;
                     pbPreview.CropMode = false;
                     //Add Event
@@ -235,7 +235,7 @@ namespace DALRALIA.Windows.Controls
         {
         }
 
-        private void tagAdjusts_SelectedIndexChanged(object sender, EventArgs e)
+        private void tabAdjusts_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (((TabControl)sender).SelectedIndex == 1) ControlState(State.Crop);
             else ControlState(State.Edit);
