@@ -237,7 +237,7 @@ namespace DALRALIA.Windows.Controls
 
         private void tabAdjusts_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (((TabControl)sender).SelectedIndex == 1) ControlState(State.Crop);
+            if (this.tabAdjusts.SelectedTab == this.panelCrop) ControlState(State.Crop);
             else ControlState(State.Edit);
         }
 
